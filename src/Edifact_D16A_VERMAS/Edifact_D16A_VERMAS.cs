@@ -142,4 +142,164 @@ namespace EdiFabric.Definitions.Edifact_D16A_VERMAS
           this.C_C002 = new C_C002();
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="www.edifabric.com/edifact")]
+    public class S_UNH
+    {
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string D_0062_1 { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public C_S009 C_S009 { get; set; }
+
+        public S_UNH()
+        {
+          this.C_S009 = new C_S009();
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="www.edifabric.com/edifact")]
+    public class C_S009
+    {
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string D_0065_1 { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string D_0052_2 { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string D_0054_3 { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string D_0051_4 { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string D_0057_5 { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="www.edifabric.com/edifact")]
+    public class S_UNT
+    {
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string D_0074_1 { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string D_0062_2 { get; set; }
+
+        public S_UNT()
+        {
+          this.D_0074_1 = "1";
+          this.D_0062_2 = "1";
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="www.edifabric.com/edifact")]
+    public class S_DTM
+    {
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public C_C507 C_C507 { get; set; }
+
+        public S_DTM()
+        {
+          this.C_C507 = new C_C507();
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="www.edifabric.com/edifact")]
+    public class C_C507
+    {
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string D_2005_1 { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string D_2380_2 { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string D_2379_3 { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="www.edifabric.com/edifact")]
+    public class C_C002
+    {
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string D_1001_1 { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string D_1131_2 { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string D_3055_3 { get; set; }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string D_1000_4 { get; set; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="www.edifabric.com/edifact")]
+    public class S_EQD
+    {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="www.edifabric.com/edifact")]
+    public class S_LOC
+    {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="www.edifabric.com/edifact")]
+    public class S_SEL
+    {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="www.edifabric.com/edifact")]
+    public class G_MEA_Group
+    {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="www.edifabric.com/edifact")]
+    public class G_DOC_Group
+    {
+    }
 }

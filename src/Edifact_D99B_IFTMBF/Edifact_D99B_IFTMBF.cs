@@ -63,6 +63,71 @@ namespace EdiFabric.Definitions.Edifact_D99B_IFTMBF
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
 	[System.Xml.Serialization.XmlTypeAttribute(Namespace="www.edifabric.com/edifact")]
 	[System.Xml.Serialization.XmlRootAttribute(Namespace = "www.edifabric.com/edifact", IsNullable=true)]
+	public class S_BGM
+	{
+		public S_BGM()
+		{
+			this.C_C106 = new C_C106();
+			this.C_C002 = new C_C002();
+		}
+		[System.Xml.Serialization.XmlElementAttribute(Order=0)]
+		public C_C002 C_C002 { get; set; }
+		[System.Xml.Serialization.XmlElementAttribute(Order=1)]
+		public C_C106 C_C106 { get; set; }
+		[System.Xml.Serialization.XmlElementAttribute(Order=2)]
+		public string D_1225_3 { get; set; }
+		[System.Xml.Serialization.XmlElementAttribute(Order=3)]
+		public string D_4343_4 { get; set; }
+	}
+	[Serializable]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1590.0")]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="www.edifabric.com/edifact")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace = "www.edifabric.com/edifact", IsNullable=true)]
+	public class C_C002
+	{
+		[System.Xml.Serialization.XmlElementAttribute(Order=0)]
+		public string D_1001_1 { get; set; }
+		[System.Xml.Serialization.XmlElementAttribute(Order=1)]
+		public string D_1131_2 { get; set; }
+		[System.Xml.Serialization.XmlElementAttribute(Order=2)]
+		public string D_3055_3 { get; set; }
+		[System.Xml.Serialization.XmlElementAttribute(Order=3)]
+		public string D_1000_4 { get; set; }
+	}
+	[Serializable]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1590.0")]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="www.edifabric.com/edifact")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace = "www.edifabric.com/edifact", IsNullable=true)]
+	public class C_C106
+	{
+		[System.Xml.Serialization.XmlElementAttribute(Order=0)]
+		public string D_1004_1 { get; set; }
+		[System.Xml.Serialization.XmlElementAttribute(Order=1)]
+		public string D_1056_2 { get; set; }
+		[System.Xml.Serialization.XmlElementAttribute(Order=2)]
+		public string D_1060_3 { get; set; }
+	}
+	[Serializable]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1590.0")]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="www.edifabric.com/edifact")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace = "www.edifabric.com/edifact", IsNullable=true)]
+	public class S_TSR
+	{
+		public S_TSR()
+		{
+			this.C_C536 = new C_C536();
+		}
+		[System.Xml.Serialization.XmlElementAttribute(Order=0)]
+		public C_C536 C_C536 { get; set; }
+	}
+	[Serializable]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1590.0")]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="www.edifabric.com/edifact")]
+	[System.Xml.Serialization.XmlRootAttribute(Namespace = "www.edifabric.com/edifact", IsNullable=true)]
 	public class S_UNH
 	{
 		[System.Xml.Serialization.XmlElementAttribute(Order=0)]

@@ -730,4 +730,115 @@ namespace RALLEFEN.EDIFACT.Definitions.CHINA
         public string D_CargoDescription5 { get; set; }
     }
 
+    /// <summary>
+    /// 集装箱订舱
+    /// </summary>
+    public class S_48_ContainerOfBooking
+    {
+        [XmlElement(Order = 1)]
+        public string D_ContainerSizeType { get; set; }
+        [XmlElement(Order = 2)]
+        public string D_ContainerQuantity { get; set; }
+        [XmlElement(Order = 3)]
+        public string D_ContainerStatus { get; set; }
+    }
+
+
+    /// <summary>
+    /// 集装箱
+    /// </summary>
+    public class S_51_Container
+    {
+        [XmlElement(Order = 1)]
+        public string D_ContainerNo { get; set; }
+        [XmlElement(Order = 2)]
+        public string D_ContainerSizeType { get; set; }
+        [XmlElement(Order = 3)]
+        public string D_SealNo { get; set; }
+        [XmlElement(Order = 4)]
+        public string D_ContainerStatus { get; set; }
+        [XmlElement(Order = 5)]
+        public string D_NumberOfPackages { get; set; }
+        [XmlElement(Order = 6)]
+        public string D_GrossWeight { get; set; }
+        [XmlElement(Order = 7)]
+        public string D_Measurement { get; set; }
+    }
+
+
+    /// <summary>
+    /// 集装箱
+    /// </summary>
+    public class S_51_Container_ZALRORO : S_51_Container
+    {
+    }
+
+
+    /// <summary>
+    /// 集装箱明细
+    /// </summary>
+    public class S_53_ContainerDetail_ZALRORO : S_51_Container
+    {
+    }
+
+
+    /// <summary>
+    /// 集装箱货物描述
+    /// </summary>
+    public class S_52_ContainerDesc
+    {
+        [XmlElement(Order = 1)]
+        public string D_Description { get; set; }
+    }
+
+
+    /// <summary>
+    /// 集装箱货物描述
+    /// </summary>
+    public class S_54_ContainerDesc : S_52_ContainerDesc
+    {
+    }
+
+
+    /// <summary>
+    /// 核实总重
+    /// </summary>
+    public class S_58_ShipperVGM
+    {
+        [XmlElement(Order = 1)]
+        public string D_VerifiedGrossMass { get; set; }
+        [XmlElement(Order = 2)]
+        public string D_WeightUnit { get; set; }
+        [XmlElement(Order = 3)]
+        public string D_WeighingMethod { get; set; }
+        [XmlElement(Order = 4)]
+        public string D_Signatory { get; set; }
+        [XmlElement(Order = 5)]
+        public string D_VerifiedDate { get; set; }
+    }
+
+
+    /// <summary>
+    /// 称重方
+    /// </summary>
+    public class S_59_WeighingParty
+    {
+        [XmlElement(Order = 1)]
+        public string D_PartyCode { get; set; }
+        [XmlElement(Order = 2)]
+        public string D_PartyName { get; set; }
+        [XmlElement(Order = 3)]
+        public string D_Address { get; set; }
+        [XmlElement(Order = 4)]
+        public string D_WeighingDate { get; set; }
+    }
+
+
+    /// <summary>
+    /// 90 记录
+    /// </summary>
+    public class S_90
+    {
+    }
+
 }
