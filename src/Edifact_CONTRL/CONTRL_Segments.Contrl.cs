@@ -114,12 +114,8 @@ namespace EdiFabric.Definitions.Edifact_CONTRL
 		[XmlElement(Order = 0)]
 		public string D_0004_1  {get; set;}
 		
-		/// <summary>
-		/// This property has the same type as its own class, so each C_S002 can hold a further
-		/// C_S002.
-		/// </summary>
 		[XmlElement(Order = 1)]
-		public C_S002 D_0007_2  {get; set;}
+		public string D_0007_2  {get; set;}
 	}
 
 	public class C_S003
@@ -128,11 +124,8 @@ namespace EdiFabric.Definitions.Edifact_CONTRL
 		[XmlElement(Order = 0)]
 		public string D_0010_1  {get; set;}
 		
-		/// <summary>
-		/// This is also typed as C_S002, not C_S003.
-		/// </summary>
 		[XmlElement(Order = 1)]
-		public C_S002 D_0007_2  {get; set;}
+		public string D_0007_2  {get; set;}
 	}
 
 	public class C_S010
