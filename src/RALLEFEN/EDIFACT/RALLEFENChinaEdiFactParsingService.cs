@@ -112,7 +112,7 @@ namespace RALLEFEN.EDIFACT
                     D_FileFuncation = this._actionCode,
                     D_SenderCode = this._senderCode,
                     D_ReceiverCode = this._receiptCode,
-                    D_FileCreateTime = DateTime.Now.ToString("yyyyMMddHZalroro")
+                    D_FileCreateTime = DateTime.Now.ToString("yyyyMMddHHmm")
                 }
             };
             // One message goes into one group, so each call produces a single message.
