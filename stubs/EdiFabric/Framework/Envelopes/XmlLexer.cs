@@ -1,5 +1,6 @@
 // Stand-in for the EdiFabric framework (not served by any registry): the writer that turns an
 // interchange's XML into segments, written from the envelopes that derive from it.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
@@ -49,7 +50,7 @@ namespace EdiFabric.Framework.Envelopes
         /// <summary>
         /// Every S_ element is one segment; a G_ element is a group whose segments follow in order.
         /// </summary>
-        private void CreateSegments(System.Type type, XElement xml)
+        private void CreateSegments(Type type, XElement xml)
         {
             var layout = SegmentParser.Layout(type);
             foreach (var element in xml.Elements())
