@@ -20,6 +20,7 @@ namespace EdiFabric.Definitions.Edifact_D99B_IFTMBF
 			this.G_RFF_DTM = new List<G_RFF_DTM>();
 			this.G_LOC_DTM = new List<G_LOC_DTM>();
 			this.S_FTX = new List<S_FTX>();
+			this.S_GDS = new List<S_GDS>();
 			this.S_TSR = new S_TSR();
 			this.S_DTM = new S_DTM();
 			this.S_COM = new List<S_COM>();

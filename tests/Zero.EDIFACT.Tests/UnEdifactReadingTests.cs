@@ -31,6 +31,8 @@ namespace Zero.EDIFACT.Tests
             iftmbf.S_UNH.D_0062_1 = "7";
             iftmbf.S_UNH.C_S009 = new IFTMBF.C_S009();
             iftmbf.S_BGM.C_C106.D_1004_1 = "BKG1";
+            iftmbf.S_GDS.Add(new IFTMBF.S_GDS());
+            iftmbf.S_GDS[0].C_C703.D_7085_1 = "Kühlgut";
 
             var interchange = _service.Deserialize(string.Join("\r\n", _service.Serialize(UnEdifactWritingTests.Iftmin(), "42")));
             var booking = Read<IFTMBF.M_IFTMBF>(_service.Deserialize(string.Concat(_service.Serialize(iftmbf))));
@@ -43,6 +45,7 @@ namespace Zero.EDIFACT.Tests
             Assert.Equal("SHP01", iftmin.G_NAD_Group_11[0].S_NAD_NameAndAddress.C_C082_PartyId.D_3039_1);
             Assert.Equal("5", iftmin.S_UNT.D_0074_1);
             Assert.Equal("BKG1", booking.S_BGM.C_C106.D_1004_1);
+            Assert.Equal("Kühlgut", booking.S_GDS[0].C_C703.D_7085_1);
         }
 
         [Theory]

@@ -153,9 +153,9 @@ namespace RALLEFEN.EDIFACT
             {
                 throw new ArgumentNullException("text arg is empty");
             }
-            // The text is encoded as ASCII before parsing. Any character outside ASCII is replaced
-            // before the parser sees it.
-            return Interchange.LoadFrom(new MemoryStream(System.Text.Encoding.ASCII.GetBytes(text)), "Zero.EDIFACT");
+            // The text is encoded as UTF-8 bytes before parsing, so non-ASCII content reaches the
+            // parser as UTF-8.
+            return Interchange.LoadFrom(new MemoryStream(System.Text.Encoding.UTF8.GetBytes(text)), "Zero.EDIFACT");
         }
 
         /// <summary>
