@@ -66,7 +66,7 @@ namespace RALLEFEN.EDIFACT
         {
             // The UNB date and time are taken from the local clock as yyMMdd and HHmm. For
             // example, 2:05 pm on 3 March 2024 gives 240303 and 1405.
-            var iEdiFabric = new Interchange
+            var interchange = new Interchange
             {
                 Unb = new S_UNB()
                 {
@@ -94,23 +94,23 @@ namespace RALLEFEN.EDIFACT
                 },
             };
 
-            // The message wraps the typed booking object. Everything below edits its XML form, so
+            // The message wraps the typed message object. Everything below edits its XML form, so
             // any UNT values set on the object before the call are overwritten.
-            var bookingMessageType = new Message(xmlOnjectInstance);
+            var message = new Message(xmlOnjectInstance);
             // The interchange always holds exactly one group with exactly one message.
-            iEdiFabric.Groups = new List<Group>
+            interchange.Groups = new List<Group>
             {
                 new Group()
                 {
                     Messages = new List<Message>()
                     {
-                        bookingMessageType
+                        message
                     }
                 }
             };
 
             // 统计报文中的段数量
-            var segCount = bookingMessageType.Item.Descendants().Count(d => d.Name.LocalName.StartsWith("S_"));
+            var segCount = message.Item.Descendants().Count(d => d.Name.LocalName.StartsWith("S_"));
 
             // The prefix "p" must map to the namespace the message XML is written in. Otherwise
             // the XPath lookups below find nothing and SetValue fails on null.
@@ -118,22 +118,22 @@ namespace RALLEFEN.EDIFACT
             xnm.AddNamespace("p", "www.edifabric.com/edifact");
 
             // 写入结束段（UNT）中的段（seg）数量
-            bookingMessageType.Item.XPathSelectElement(@"./p:S_UNT/p:D_0074_1", xnm).SetValue(segCount);
+            message.Item.XPathSelectElement(@"./p:S_UNT/p:D_0074_1", xnm).SetValue(segCount);
 
             // UNT 中的报文参考号与 UNH 中的保持一致
-            var xmlHeadInfo = bookingMessageType.Item.XPathSelectElement(@"./p:S_UNH/p:D_0062_1", xnm).Value;
+            var messageReference = message.Item.XPathSelectElement(@"./p:S_UNH/p:D_0062_1", xnm).Value;
             // UNT repeats the UNH reference. The segment count is taken first, but setting values
             // adds no elements, so the order of these two steps does not change the count.
-            bookingMessageType.Item.XPathSelectElement(@"./p:S_UNT/p:D_0062_2", xnm).SetValue(xmlHeadInfo);
+            message.Item.XPathSelectElement(@"./p:S_UNT/p:D_0062_2", xnm).SetValue(messageReference);
             // UNZ repeats the UNB reference and carries Groups.Count, which is always 1 here.
-            iEdiFabric.Unz = new S_UNZ()
+            interchange.Unz = new S_UNZ()
             {
-                D_0036_1 = iEdiFabric.Groups.Count.ToString(),
+                D_0036_1 = interchange.Groups.Count.ToString(),
                 D_0020_2 = interchangeId
             };
 
             // The result is a list of EDI strings, one for each interchange produced by ToEdi.
-            return iEdiFabric
+            return interchange
                 .ToEdi(new InterchangeContext
                 {
                     Format = EdiFormats.Edifact,
