@@ -132,7 +132,7 @@ namespace RALLEFEN.EDIFACT
                 D_0020_2 = interchangeId
             };
 
-            // The result is a list of EDI strings, one for each interchange produced by ToEdi.
+            // The result is a list of EDI strings, one for each segment produced by ToEdi.
             return interchange
                 .ToEdi(new InterchangeContext
                 {

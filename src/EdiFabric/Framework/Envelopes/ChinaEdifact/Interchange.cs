@@ -156,8 +156,7 @@ namespace EdiFabric.Framework.Envelopes.ChinaEdifact
 
 		protected override void CreateInterchangeSettings(XElement xmlEdi)
 		{
-			// The computed flag is never stored, so this override writes nothing to the result.
-			var useUNA = InterchangeContext.IsDefault;
+			// China EDI has no settings record, so this override writes nothing to the result.
 		}
 
 		protected override void CreateInterchangeHeader(XElement xmlEdi)
